@@ -1,0 +1,11 @@
+/*
+ * Result carrying a single entity flow Guid, which may be null.
+ */
+using System;
+
+namespace Profile.Tickets.DTO;
+
+public class AppEntityFlowIdResult
+{
+    public Guid? EntityFlowId { get; set; }
+}
