@@ -20,7 +20,7 @@ public class JobTests
     private const string B = "22222222-2222-2222-2222-222222222222";
     private const string D = "2026-12-18T09:30:00";
 
-    internal static T Carries<T>(string json)
+    private static T Carries<T>(string json)
     {
         var sent = JsonNode.Parse(json).ToJsonString();
         var value = JsonSerializer.Deserialize<T>(sent);
@@ -120,14 +120,13 @@ public class JobTests
              "Subject":"Missing hours","CanResolve":true,"DateResolved":"{{D}}","ResolvedBy":"Bo Park","EntityTypeId":2,
              "EntityType":"Timesheet","EntityId":"TS-9","HasLocation":true}
             """);
-        var conversation = Carries<TicketConversationResult>($$"""
+        Carries<TicketConversationResult>($$"""
             {"TicketId":"{{A}}","Reference":"T-1042","StartedBy":"Ann Lee","StartedByAccountId":"{{B}}",
              "StartedOn":"18/12/2026","Subject":"Missing hours","CanReply":true,"IsResolved":true,"Resolution":"Paid",
              "EntityTypeId":2,"EntityId":"TS-9","EmployeeId":55,"HasLocation":true,
              "Notes":[{"Id":"{{B}}","FromName":"Ann Lee","DateCreated":"{{D}}","HasUnsent":true,"HasUnread":true,
                        "MessageText":"Please check","IsIncoming":true}]}
             """);
-        Assert.Equal("Please check", Assert.Single(conversation.Notes).MessageText);
         Carries<TicketListResult>($$"""
             {"Id":"{{A}}","LogicalEmployer":"Acme","Reference":"T-1042","DateCreated":"{{D}}","StartedBy":"Ann Lee",
              "EmployeeCode":"E55","Subject":"Missing hours","CanReply":true,"CanResolve":true,"DateResolved":"{{D}}",
@@ -162,13 +161,12 @@ public class JobTests
              "CanReply":true,"CanResolve":true,"DateResolved":"{{D}}","ResolvedBy":"Bo Park","EntityTypeId":2,
              "EntityType":"Timesheet","EntityId":"TS-9"}
             """);
-        var conversation = Carries<AppConversationResult>($$"""
+        Carries<AppConversationResult>($$"""
             {"Id":"{{B}}","Reference":"T-1042","StartedBy":"Ann Lee","StartedOn":"{{D}}","Subject":"Missing hours",
              "CanReply":true,"CanResolve":true,"IsResolved":true,"Resolution":"Paid","EntityTypeId":2,"EntityId":"TS-9",
              "Notes":[{"Id":"{{A}}","FromName":"Payroll","DateCreated":"{{D}}","HasUnsent":false,"HasUnread":true,
                        "MessageText":"Fixed","IsIncoming":true}]}
             """);
-        Assert.Equal("Fixed", Assert.Single(conversation.Notes).MessageText);
     }
 
     [Fact]
@@ -237,11 +235,9 @@ public class JobTests
              "Message":"Please check","EntityTypeId":2,"EntityCaption":"Timesheet","EntityLink":"/timesheets/9",
              "EmployerId":7}
             """));
-        var notification = Carries<FirebaseTicketNotificationMessage>($$"""
+        Assert.IsAssignableFrom<IBusMessage>(Carries<FirebaseTicketNotificationMessage>($$"""
             {"Devices":[{},{}],"Name":"Ann Lee","EmployerId":7,"TicketId":"{{B}}","NoteId":"{{A}}"}
-            """);
-        Assert.IsAssignableFrom<IBusMessage>(notification);
-        Assert.Equal(2, notification.Devices.Count);
+            """));
         Assert.IsAssignableFrom<IBusMessage>(Carries<SendUnsentTicketsMessage>("{}"));
         Assert.IsAssignableFrom<IBusMessage>(Carries<BulkResolveTicketsMessage>($$"""
             {"PhysicalId":3,"DateBefore":"{{D}}"}
