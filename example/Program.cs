@@ -5,7 +5,6 @@
 using Profile.Tickets.DTO.Enums;
 using Profile.Tickets.DTO.Message;
 using System;
-using System.Collections.Generic;
 using System.Text.Json;
 
 namespace Profile.Tickets.DTO.Example;
